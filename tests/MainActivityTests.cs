@@ -2,7 +2,6 @@ using Android.App;
 using Android.Gms.Ads;
 using Android.Widget;
 using StandIn;
-using Ultra_FlashLight;
 using Xunit;
 
 namespace Ultra_FlashLight.Tests
