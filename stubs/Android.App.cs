@@ -90,7 +90,6 @@ namespace Android.App
 
         public string Title { get; private set; }
         public string Message { get; private set; }
-        public string ButtonText { get; private set; }
 
         public void SetTitle(string title)
         {
@@ -104,7 +103,6 @@ namespace Android.App
 
         public void SetButton(string text, EventHandler<DialogClickEventArgs> handler)
         {
-            ButtonText = text;
             buttonHandler = handler;
         }
 

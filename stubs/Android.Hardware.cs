@@ -13,7 +13,7 @@ namespace Android.Hardware.Camera2
             {
                 throw new CameraAccessException("The phone refused access to its cameras");
             }
-            return (string[])Phone.CameraIds.Clone();
+            return Phone.CameraIds;
         }
 
         public void SetTorchMode(string cameraId, bool enabled)

@@ -2,6 +2,7 @@
 // Google's ad service (Android.Gms.Ads), which requests no ad over the network: the stand-in phone
 // counts the requests.
 using System;
+using System.IO;
 using Android.Content;
 using StandIn;
 
@@ -71,8 +72,8 @@ namespace Android.Widget
 
         public void SetImageResource(int resId)
         {
-            var app = Context.GetType().Assembly;
-            Image = Phone.ResourceFile(app, "Drawable", resId) == null ? null : Phone.ResourceName(app, "Drawable", resId);
+            var file = Phone.ResourceFile(Context.GetType().Assembly, "Drawable", resId);
+            Image = file == null ? null : Path.GetFileNameWithoutExtension(file);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace StandIn
         public static bool HasFlash;
         public static int Sdk;
         public static bool CameraRefused;
-        public static string[] CameraIds;
+        public static readonly string[] CameraIds = { "0" };
         public static bool TorchOn;
         public static int SoundsPlayed;
         public static int PlayersReleased;
@@ -30,7 +30,6 @@ namespace StandIn
             HasFlash = true;
             Sdk = 23;
             CameraRefused = false;
-            CameraIds = new[] { "0" };
             TorchOn = false;
             SoundsPlayed = PlayersReleased = AdRequests = 0;
             Dialog = null;
