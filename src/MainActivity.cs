@@ -65,8 +65,8 @@ namespace Ultra_FlashLight
 
             isTorchOn = false;
 
-            // isTorchOn is flipped only after the turn call returns, and those calls swallow their
-            // own exceptions, so the flag can claim a state the flash never reached.
+            // isTorchOn is flipped only after the turn call returns; a failed call throws past the flip,
+            // so the flag keeps the state the flash is in.
             mTorchOnOffButton.Click += (e, j) =>
             {
                 try
@@ -109,6 +109,7 @@ namespace Ultra_FlashLight
             catch (System.Exception e)
             {
                e.ToString();
+               throw;
             }
 
         }
@@ -129,6 +130,7 @@ namespace Ultra_FlashLight
             catch (System.Exception e)
             {
                 e.ToString();
+                throw;
             }
         }
 
@@ -154,8 +156,15 @@ namespace Ultra_FlashLight
             // switched back on unless the flag already says it is on.
             if (!isTorchOn)
             {
-                turnOnFlashLight();
-                isTorchOn = true;
+                try
+                {
+                    turnOnFlashLight();
+                    isTorchOn = true;
+                }
+                catch (System.Exception ex)
+                {
+                    ex.ToString();
+                }
             }
                
         }
