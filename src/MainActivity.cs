@@ -98,7 +98,7 @@ namespace Ultra_FlashLight
             {
                 // SetTorchMode exists only from Lollipop on; below that this method does nothing,
                 // with no sound and no image change.
-                if ((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.Lollipop)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
                 {
                     mCameraManger.SetTorchMode(mCameraId, true);
                     playOnOffSound();
@@ -118,7 +118,7 @@ namespace Ultra_FlashLight
         {
             try
             {
-                if((int)Build.VERSION.SdkInt >= (int)BuildVersionCodes.Lollipop)
+                if(Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
                 {
                     mCameraManger.SetTorchMode(mCameraId, false);
                     playOnOffSound();
