@@ -67,7 +67,7 @@ namespace Ultra_FlashLight
 
             // isTorchOn is flipped only after the turn call returns; a failed call throws past the flip,
             // so the flag keeps the state the flash is in.
-            mTorchOnOffButton.Click += (e, j) =>
+            mTorchOnOffButton.Click += (s, e) =>
             {
                 try
                 {
@@ -140,7 +140,7 @@ namespace Ultra_FlashLight
             // releases itself on completion through its own closure.
             var player = MediaPlayer.Create(this, Resource.Raw.sound_click);
             mp = player;
-            mp.Completion += (e, j) => { OnCompletion(player); };
+            mp.Completion += (s, e) => { OnCompletion(player); };
             mp.Start();
         }
 
